@@ -117,6 +117,7 @@ namespace ElistMan
             Label18 = new global::System.Windows.Forms.Label();
             TxtMOD = new global::System.Windows.Forms.TextBox();
             TxtMOD.Enter += new global::System.EventHandler(TxtMOD_Enter);
+            TxtMOD.TextChanged += new global::System.EventHandler(TxtMOD_TextChanged);
             Label16 = new global::System.Windows.Forms.Label();
             TabDesc = new global::System.Windows.Forms.TabPage();
             TxtDesc9 = new global::System.Windows.Forms.TextBox();
@@ -964,7 +965,7 @@ namespace ElistMan
             // 
             BtnMakeECO.Location = new global::System.Drawing.Point(430, 450);
             BtnMakeECO.Name = "BtnMakeECO";
-            BtnMakeECO.Size = new global::System.Drawing.Size(75, 23);
+            BtnMakeECO.Size = new global::System.Drawing.Size(75, 24);
             BtnMakeECO.TabIndex = 2;
             BtnMakeECO.Text = "Make ECO";
             BtnMakeECO.UseVisualStyleBackColor = true;
@@ -977,7 +978,7 @@ namespace ElistMan
             // 
             BtnLoad.Location = new global::System.Drawing.Point(331, 450);
             BtnLoad.Name = "BtnLoad";
-            BtnLoad.Size = new global::System.Drawing.Size(75, 23);
+            BtnLoad.Size = new global::System.Drawing.Size(75, 24);
             BtnLoad.TabIndex = 3;
             BtnLoad.Text = "Load";
             BtnLoad.UseVisualStyleBackColor = true;

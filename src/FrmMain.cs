@@ -249,7 +249,7 @@ namespace ElistMan
             myDesc7 = TxtDesc7.Text;
             myDesc8 = TxtDesc8.Text;
             myDesc9 = TxtDesc9.Text;
-            myRuleText = TxtRules.Text.Replace("\r\n", "~");
+            myRuleText = string.Join("~", TxtRules.Lines);
 
 
             // 1. Create a new ini file
@@ -567,7 +567,7 @@ namespace ElistMan
         private void BtnChkFormat_Click(object sender, EventArgs e)
         {
             TxtRules.Text = TxtRules.Text.Replace("\t", Strings.Space(4));
-            myRuleText = TxtRules.Text.Replace("\r\n", "~");
+            myRuleText = string.Join("~", TxtRules.Lines);
             var lines = myRuleText.Split('~');
             int n = lines.Length - 1;
             for (int i = 0; i <= n; i++)
@@ -633,14 +633,14 @@ namespace ElistMan
         private void TxtRules_TextChanged(object sender, EventArgs e)
         {
             TxtRules.Text = TxtRules.Text.Replace("\t", Strings.Space(4));
-            myRuleText = myRuleText.Replace("\r\n", "~");
+            myRuleText = string.Join("~", TxtRules.Lines);
         }
 
         private void BtnMakeECO_Click(object sender, EventArgs e)
         {
+            MyMakeECO();
             SaveIni(myTagName + ".ini");
             LoadINI(myTagName + ".ini");
-            MyMakeECO();
         }
 
         public void MyMakeECO()
