@@ -21,7 +21,6 @@ namespace MadMilkman.Ini
 
         public void Load(string filePath)
         {
-            Sections.Clear();
             foreach (SectionData section in new FileIniDataParser().ReadFile(filePath).Sections)
             {
                 var iniSection = new IniSection(this, section.SectionName);
