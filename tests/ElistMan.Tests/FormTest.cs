@@ -26,7 +26,8 @@ namespace ElistMan.Tests
             Environment.CurrentDirectory = Folder;
         }
 
-        protected void OnUiThread(Action body)
+        // Starts the program's form on the UI thread and hands it to the body.
+        protected void OnUiThread(Action<FrmMain> body)
         {
             Exception error = null;
             var thread = new Thread(() =>
@@ -41,7 +42,7 @@ namespace ElistMan.Tests
                     }
                 };
                 timer.Start();
-                try { body(); }
+                try { body(Start()); }
                 catch (Exception ex) { error = ex; }
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     form.Dispose();
@@ -62,9 +63,9 @@ namespace ElistMan.Tests
             return form;
         }
 
-        protected static object Call(FrmMain form, string method, params object[] args)
+        protected static void Call(FrmMain form, string method, params object[] args)
         {
-            return typeof(FrmMain).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+            typeof(FrmMain).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
         }
 
         protected static string Value(string iniPath, string section, string key)

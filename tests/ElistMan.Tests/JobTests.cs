@@ -12,9 +12,8 @@ namespace ElistMan.Tests
         [Fact]
         public void FirstStartCreatesElistIniWithDefaults()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 Assert.True(File.Exists(Path.Combine(Folder, "Elist.ini")));
                 Assert.Equal("NEWECHO", form.TxtTagName.Text);
                 Assert.Equal("1:100/1@fidonet", form.LblAddress.Text);
@@ -26,9 +25,8 @@ namespace ElistMan.Tests
         [Fact]
         public void EditingAddressAndNameUpdatesLabels()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 form.TxtZone.Text = "2";
                 form.TxtFirstName.Text = "Jane";
                 Assert.Equal("2:100/1@fidonet", form.LblAddress.Text);
@@ -40,9 +38,8 @@ namespace ElistMan.Tests
         [Fact]
         public void MakeEcoWritesIniAndEcoAndKeepsTheOlderEco()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 form.TxtTagName.Text = "MAKEECO";
                 form.TxtDesc1.Text = "First line";
                 form.TxtDesc2.Text = "Second line";
@@ -74,9 +71,8 @@ namespace ElistMan.Tests
         [Fact]
         public void AutoGenerateWritesTheRulesFromTheFields()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 form.TabControl1.SelectedTab = form.TabRules;
                 form.TxtTagName.Text = "RULESECHO";
                 form.TxtTITLe.Text = "Rules Title";
@@ -99,9 +95,8 @@ namespace ElistMan.Tests
         [Fact]
         public void CheckFormattingBreaksLongLinesAndExpandsTabs()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 form.TabControl1.SelectedTab = form.TabRules;
                 form.TxtRules.Text = new string('x', 160) + "\n\t" + new string('y', 70); // a line ended with Enter, as Mono ends it
                 form.BtnChkFormat.PerformClick();
@@ -113,9 +108,8 @@ namespace ElistMan.Tests
         [Fact]
         public void LoadFillsTheFormFromAnIniSavedEarlier()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 form.TxtFirstName.Text = "Loaded";
                 form.TxtDesc2.Text = "Saved line";
                 Call(form, "SaveIni", "SAVED.ini");
@@ -131,9 +125,8 @@ namespace ElistMan.Tests
         [Fact]
         public void ClosingSavesTheIniFilesAndTheNextStartShowsThem()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 form.TxtFirstName.Text = "Jane";
                 form.TxtTagName.Text = "CLOSETAG";
                 form.Close();
@@ -151,9 +144,8 @@ namespace ElistMan.Tests
         [Fact]
         public void ClickingTheLogoShowsTheAboutBox()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form.PicLogo, new object[] { EventArgs.Empty });
 
                 AboutBox1 about = My.MyProject.Forms.AboutBox1;

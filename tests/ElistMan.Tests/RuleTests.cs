@@ -9,9 +9,8 @@ namespace ElistMan.Tests
         [Fact]
         public void SaveIniTakesANewPasswordOfMoreThanOneCharacter()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 form.TxtPasswordNEW.Text = "X";
                 Call(form, "SaveIni", "short.ini");
                 form.TxtPasswordNEW.Text = "NEWPASS";
@@ -26,9 +25,8 @@ namespace ElistMan.Tests
         [Fact]
         public void LoadIniTicksTheRestrictionsThatAreTrue()
         {
-            OnUiThread(() =>
+            OnUiThread(form =>
             {
-                FrmMain form = Start();
                 form.ChkSYS.Checked = true;
                 form.ChkMOD.Checked = false;
                 form.ChkREAL.Checked = true;
