@@ -81,7 +81,7 @@ namespace ElistMan
 
         private void FrmMain_Load(object sender, EventArgs e)
         {
-            if (!ElistMan.My.MyProject.Computer.FileSystem.FileExists(Application.StartupPath + "/Elist.ini"))
+            if (!ElistMan.My.MyProject.Computer.FileSystem.FileExists("Elist.ini"))
             {
                 CreateIni();
             }
@@ -126,12 +126,9 @@ namespace ElistMan
             TxtRestMOD.Text = myRestMOD;
             TxtRestREAL.Text = myRestReal;
             TxtRestSYS.Text = myRestSYS;
-            if (Conversions.ToBoolean(myChkSYS))
-                ChkSYS.Checked = true;
-            if (Conversions.ToBoolean(myChkREAL))
-                ChkREAL.Checked = true;
-            if (Conversions.ToBoolean(myChkMOD))
-                ChkMOD.Checked = true;
+            ChkSYS.Checked = Conversions.ToBoolean(myChkSYS);
+            ChkREAL.Checked = Conversions.ToBoolean(myChkREAL);
+            ChkMOD.Checked = Conversions.ToBoolean(myChkMOD);
             myMOD = ini.Sections["ECO"].Keys["MOD"].Value;
             myCOMOD1 = ini.Sections["ECO"].Keys["COMOD1"].Value;
             myCOMOD2 = ini.Sections["ECO"].Keys["COMOD2"].Value;
@@ -781,7 +778,7 @@ namespace ElistMan
                 string Target_File_with_extension = Directory + @"\" + myTagName + "_" + Sys_time + ".ECO";
                 content = System.IO.File.ReadAllText(Source_File_with_extension);
                 System.IO.File.WriteAllText(Target_File_with_extension, content);
-                ElistMan.My.MyProject.Computer.FileSystem.MoveFile(Source_File_with_extension, Target_File_with_extension, Microsoft.VisualBasic.FileIO.UIOption.AllDialogs);
+                ElistMan.My.MyProject.Computer.FileSystem.MoveFile(Source_File_with_extension, Target_File_with_extension, true);
             }
 
             System.IO.File.WriteAllText(FNAME, ECOtext);

@@ -133,8 +133,6 @@ namespace ElistMan.Tests
                 Assert.Contains("Saved", Captions);
                 Assert.True(File.Exists(Path.Combine(Folder, "CLOSETAG.ini")));
 
-                // Started from its own folder, the program finds there the Elist.ini it saved.
-                File.Copy(Path.Combine(Folder, "Elist.ini"), Path.Combine(Application.StartupPath, "Elist.ini"));
                 form = Start();
                 Assert.Equal("Jane", form.TxtFirstName.Text);
                 Assert.Equal("CLOSETAG", form.TxtTagName.Text);

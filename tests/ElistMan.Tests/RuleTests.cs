@@ -23,7 +23,7 @@ namespace ElistMan.Tests
         }
 
         [Fact]
-        public void LoadIniTicksTheRestrictionsThatAreTrue()
+        public void LoadIniSetsEachRestrictionAsTheFileHasIt()
         {
             OnUiThread(form =>
             {
@@ -32,6 +32,7 @@ namespace ElistMan.Tests
                 form.ChkREAL.Checked = true;
                 Call(form, "SaveIni", "rest.ini");
                 form.ChkSYS.Checked = false;
+                form.ChkMOD.Checked = true;
                 form.ChkREAL.Checked = false;
 
                 Call(form, "LoadINI", Path.Combine(Folder, "rest.ini"));
