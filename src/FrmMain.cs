@@ -475,17 +475,16 @@ namespace ElistMan
 
         private void BtnAutoGenerate_Click(object sender, EventArgs e)
         {
-            string AG;
             string Team = "";
             int L = Strings.Len(myTITLe);
             int i = 1;
             while (i <= L)
             {
                 Team += "#";
-                i = unchecked(i + 1);
+                i++;
             }
 
-            AG = "";
+            string AG = "";
             AG += "Guidelines for " + myTagName + " Echo Conference\r\n";
             AG += "\r\n";
             AG += Team + "\r\n";
@@ -566,13 +565,11 @@ namespace ElistMan
             TxtRules.Text = TxtRules.Text.Replace("\t", Strings.Space(4));
             myRuleText = string.Join("~", TxtRules.Lines);
             var lines = myRuleText.Split('~');
-            int n = lines.Length - 1;
-            for (int i = 0; i <= n; i++)
+            for (int i = 0; i < lines.Length; i++)
             {
                 if (lines[i].Length > 75)
                 {
-                    string Checked = SplitString(lines[i], 75L);
-                    lines[i] = Checked;
+                    lines[i] = SplitString(lines[i], 75);
                 }
             }
 
@@ -590,8 +587,7 @@ namespace ElistMan
             }
             else
             {
-                long loopTo = Strings.Len(str);
-                for (long i = 1L; i <= loopTo; i++)
+                for (long i = 1L; i <= Length; i++)
                 {
                     SplitStr += Strings.Mid(str, (int)i, 1);
                     if (i % numOfChar == 0L)
@@ -687,14 +683,12 @@ namespace ElistMan
                 ElistMan.My.MyProject.Computer.FileSystem.CreateDirectory(File);
             }
 
-            string FilePath;
-            FilePath = myTagName;
-            FilePath = FilePath + ".ECO";
-            string ECOtext = "#################################################################################" + "\r\n";
-            ECOtext += "# Created with EList Manager (Ver: " + Application.ProductVersion + ")" + "\r\n";
-            ECOtext += "# Available via FREQ as ELISTMAN from filefix@9:999/9" + "\r\n";
-            ECOtext += "# or in the ElistMan file area on http://bbs.example:2000" + "\r\n";
-            ECOtext += "#################################################################################" + "\r\n";
+            string FilePath = myTagName + ".ECO";
+            string ECOtext = "#################################################################################\r\n";
+            ECOtext += "# Created with EList Manager (Ver: " + Application.ProductVersion + ")\r\n";
+            ECOtext += "# Available via FREQ as ELISTMAN from filefix@9:999/9\r\n";
+            ECOtext += "# or in the ElistMan file area on http://bbs.example:2000\r\n";
+            ECOtext += "#################################################################################\r\n";
             ECOtext += "# Version: " + Application.ProductVersion + "\r\n";
             ECOtext += "# Date Generated: " + Conversions.ToString(DateAndTime.Now) + "\r\n";
             ECOtext += "SUBJ    " + mySubject + "\r\n";
@@ -739,10 +733,9 @@ namespace ElistMan
             }
 
             ECOtext += "REPLYto " + myContact + "\r\n";
-            ECOtext += "RULE    Genre related posts And discussions only" + "\r\n";
+            ECOtext += "RULE    Genre related posts And discussions only\r\n";
             ECOtext += "VOL     " + myVOL + "\r\n";
-            string REST;
-            REST = "";
+            string REST = "";
             if (ChkSYS.Checked)
             {
                 REST = REST + " /SYS " + myRestSYS + ", ";
@@ -764,11 +757,10 @@ namespace ElistMan
             ECOtext += "DIST    " + myDIST + "\r\n";
             ECOtext += "GATE    " + myGATE + "\r\n";
             ECOtext += "RULETEXT " + myRuleText.Replace("~", "\r\n") + "\r\n";
-            ECOtext += "-+- " + "\r\n";
+            ECOtext += "-+- \r\n";
             var FNAME = File + "/" + FilePath;
             if (ElistMan.My.MyProject.Computer.FileSystem.FileExists(FNAME))
             {
-                string content;
                 string Sys_time = Conversions.ToString(DateAndTime.Now);
                 Sys_time = Sys_time.Replace(" ", "_");
                 Sys_time = Sys_time.Replace(":", ".");
@@ -776,7 +768,7 @@ namespace ElistMan
                 string Source_File_with_extension = File + "/" + myTagName + ".ECO";
                 string Directory = System.IO.Path.GetDirectoryName(Source_File_with_extension);
                 string Target_File_with_extension = Directory + @"\" + myTagName + "_" + Sys_time + ".ECO";
-                content = System.IO.File.ReadAllText(Source_File_with_extension);
+                string content = System.IO.File.ReadAllText(Source_File_with_extension);
                 System.IO.File.WriteAllText(Target_File_with_extension, content);
                 ElistMan.My.MyProject.Computer.FileSystem.MoveFile(Source_File_with_extension, Target_File_with_extension, true);
             }
