@@ -88,11 +88,11 @@ namespace ElistMan
             LoadINI("Elist.ini");
         }
 
-        private void LoadINI(string ecoTAG)
+        private void LoadINI(string iniPath)
         {
             MadMilkman.Ini.IniOptions opt = new MadMilkman.Ini.IniOptions();
             MadMilkman.Ini.IniFile ini = new MadMilkman.Ini.IniFile(opt);
-            ini.Load(ecoTAG);
+            ini.Load(iniPath);
             myZone = ini.Sections["ADDRESS"].Keys["Zone"].Value;
             myNet = ini.Sections["ADDRESS"].Keys["Net"].Value;
             myNode = ini.Sections["ADDRESS"].Keys["Node"].Value;
@@ -191,7 +191,7 @@ namespace ElistMan
             ini.Save("Elist.ini");
         }
 
-        private void SaveIni(string EcoTag)
+        private void SaveIni(string iniPath)
         {
             myZone = TxtZone.Text;
             myNet = TxtNet.Text;
@@ -263,7 +263,7 @@ namespace ElistMan
             ini.Sections.Add(new MadMilkman.Ini.IniSection(ini, "RULES", new MadMilkman.Ini.IniKey[] { new MadMilkman.Ini.IniKey(ini, "RULETEXT", myRuleText.Replace("\r\n", "~")) }));
 
             // 3. Store ini file to disk
-            ini.Save(EcoTag);
+            ini.Save(iniPath);
         }
 
         private void FrmMain_Closing(object sender, CancelEventArgs e)
@@ -475,21 +475,21 @@ namespace ElistMan
 
         private void BtnAutoGenerate_Click(object sender, EventArgs e)
         {
-            string Team = "";
+            string Border = "";
             int L = Strings.Len(myTITLe);
             int i = 1;
             while (i <= L)
             {
-                Team += "#";
+                Border += "#";
                 i++;
             }
 
             string AG = "";
             AG += "Guidelines for " + myTagName + " Echo Conference\r\n";
             AG += "\r\n";
-            AG += Team + "\r\n";
+            AG += Border + "\r\n";
             AG += myTITLe + "\r\n";
-            AG += Team + "\r\n";
+            AG += Border + "\r\n";
             AG += "\r\n";
             AG += "These guidelines are designed to clarify the purpose And operation of the " + myTagName + " echo.\r\n";
             AG += "1.  DESCRIPTION\r\n";
@@ -677,10 +677,10 @@ namespace ElistMan
             myCOMOD2 = TxtCOMOD2.Text;
             myCOMOD3 = TxtCOMOD3.Text;
             myCOMOD4 = TxtCOMOD4.Text;
-            string File = Application.StartupPath;
-            if (!ElistMan.My.MyProject.Computer.FileSystem.DirectoryExists(File))
+            string Folder = Application.StartupPath;
+            if (!ElistMan.My.MyProject.Computer.FileSystem.DirectoryExists(Folder))
             {
-                ElistMan.My.MyProject.Computer.FileSystem.CreateDirectory(File);
+                ElistMan.My.MyProject.Computer.FileSystem.CreateDirectory(Folder);
             }
 
             string FilePath = myTagName + ".ECO";
@@ -758,14 +758,14 @@ namespace ElistMan
             ECOtext += "GATE    " + myGATE + "\r\n";
             ECOtext += "RULETEXT " + myRuleText.Replace("~", "\r\n") + "\r\n";
             ECOtext += "-+- \r\n";
-            var FNAME = File + "/" + FilePath;
+            var FNAME = Folder + "/" + FilePath;
             if (ElistMan.My.MyProject.Computer.FileSystem.FileExists(FNAME))
             {
                 string Sys_time = Conversions.ToString(DateAndTime.Now);
                 Sys_time = Sys_time.Replace(" ", "_");
                 Sys_time = Sys_time.Replace(":", ".");
                 Sys_time = Sys_time.Replace("/", "-");
-                string Source_File_with_extension = File + "/" + myTagName + ".ECO";
+                string Source_File_with_extension = Folder + "/" + myTagName + ".ECO";
                 string Directory = System.IO.Path.GetDirectoryName(Source_File_with_extension);
                 string Target_File_with_extension = Directory + @"\" + myTagName + "_" + Sys_time + ".ECO";
                 string content = System.IO.File.ReadAllText(Source_File_with_extension);
