@@ -17,7 +17,7 @@ namespace ElistMan
             var info = new Microsoft.VisualBasic.ApplicationServices.AssemblyInfo(typeof(AboutBox1).Assembly);
             Text = string.Format("About {0}", info.Title);
             LabelProductName.Text = info.ProductName;
-            LabelVersion.Text = string.Format("Version {0}", info.Version.ToString());
+            LabelVersion.Text = string.Format("Version {0}", info.Version);
         }
 
         private void OKButton_Click(object sender, EventArgs e)
