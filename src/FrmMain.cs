@@ -768,8 +768,6 @@ namespace ElistMan
                 string Source_File_with_extension = Folder + "/" + myTagName + ".ECO";
                 string Directory = System.IO.Path.GetDirectoryName(Source_File_with_extension);
                 string Target_File_with_extension = Directory + @"\" + myTagName + "_" + Sys_time + ".ECO";
-                string content = System.IO.File.ReadAllText(Source_File_with_extension);
-                System.IO.File.WriteAllText(Target_File_with_extension, content);
                 ElistMan.My.MyProject.Computer.FileSystem.MoveFile(Source_File_with_extension, Target_File_with_extension, true);
             }
 
